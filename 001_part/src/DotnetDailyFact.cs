@@ -10,7 +10,7 @@ using System.Web.Services;
 [System.Web.Services.WebServiceBindingAttribute(Name="DotnetDailyFactSoap", Namespace="http://xmlme.com/WebServices")]
 public class DotnetDailyFact : System.Web.Services.Protocols.SoapHttpClientProtocol {
     public DotnetDailyFact() {
-        this.Url = "http://www.xmlme.com/WSDailyNet.asmx";
+        this.Url = System.Configuration.ConfigurationManager.AppSettings["DotnetDailyFact"] ?? "http://www.xmlme.com/WSDailyNet.asmx";
     }
     
     /// <summary>
