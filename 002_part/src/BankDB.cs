@@ -22,14 +22,26 @@ public class BankDB
 		command.Parameters.AddWithValue("@PIN", (object)pin ?? string.Empty);
 		connection.Open();
 
-		OleDbDataReader reader = command.ExecuteReader();
-		// Stays -1 when no row matches, which Main prints as is.
-		int balance = -1;
-		if (reader.Read())
-			balance = Convert.ToInt32(reader["Balance"]);
-		reader.Close();
-		connection.Close();
-		return balance;
+		try
+		{
+			OleDbDataReader reader = command.ExecuteReader();
+			// Stays -1 when no row matches, which Main prints as is.
+			int balance = -1;
+			try
+			{
+				if (reader.Read())
+					balance = Convert.ToInt32(reader["Balance"]);
+			}
+			finally
+			{
+				reader.Close();
+			}
+			return balance;
+		}
+		finally
+		{
+			connection.Close();
+		}
 	}
 
 	public static void Main(string[] args)
