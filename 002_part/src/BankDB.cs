@@ -1,5 +1,4 @@
 using System;
-using System.Data.SqlClient;
 using System.Data.OleDb;
 
 public class BankDB
@@ -12,14 +11,13 @@ public class BankDB
 	/// </summary>
 	private const string selectstr= "select * from Bank where AccNo=? and PIN=?";
 
-	public int ReadBalance(string username,string pin)
+	public int ReadBalance(string accNo,string pin)
 	{
 		OleDbConnection connection = new OleDbConnection(connstr);
-		string selectCommand=selectstr;
-		OleDbCommand command = new OleDbCommand(selectCommand, connection);
+		OleDbCommand command = new OleDbCommand(selectstr, connection);
 		// A null argument is sent as an empty string, since AddWithValue cannot bind a plain null.
-		command.Parameters.AddWithValue("@AccNo", (object)username ?? string.Empty);
-		command.Parameters.AddWithValue("@PIN", (object)pin ?? string.Empty);
+		command.Parameters.AddWithValue("@AccNo", accNo ?? string.Empty);
+		command.Parameters.AddWithValue("@PIN", pin ?? string.Empty);
 		connection.Open();
 
 		try
